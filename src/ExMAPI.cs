@@ -1,0 +1,54 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace GalneTo
+{
+    public class ExMAPI : IDisposable
+        {
+    #region Exchange Structures&Enums
+        /// <summary>
+        /// Values are implicit, None 0 through Phone_Call 10, so reordering members changes their
+        /// numbers.
+        /// </summary>
+        public enum AppointmentLabelColor : int
+	{
+		None,
+		Important,
+		Business,
+		Personal,
+		Vacation,
+		Deadline,
+		Travel_Required,
+		Needs_Preparation,
+		Birthday,
+		Anniversary,
+		Phone_Call
+
+	};
+
+    #endregion
+            private void ReleaseMapi()
+            {
+                Module1.MAPIUninitialize();
+            }
+        	public unsafe ExMAPI()
+	{
+		Module1.MAPIInitialize(0);
+	}
+
+        protected virtual void Dispose ([MarshalAs(UnmanagedType.U1)] bool t)
+        {
+            // Only disposal with true balances the constructor's MAPIInitialize; a false call
+            // leaves the library initialised.
+            if (t)
+            {
+                Module1.MAPIUninitialize();
+            }
+        }
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}
