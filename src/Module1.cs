@@ -1,0 +1,12 @@
+using System.Runtime.InteropServices;
+
+namespace GalneTo
+{
+    internal static class Module1
+    {
+        [DllImport("mapi32")]
+        public static extern int MAPIInitialize(nint lpMapiInit);
+        [DllImport("mapi32")]
+        public static extern void MAPIUninitialize();
+    }
+}
