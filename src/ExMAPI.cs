@@ -29,11 +29,11 @@ namespace GalneTo
     #endregion
             private void ReleaseMapi()
             {
-                Module1.MAPIUninitialize();
+                NativeMethods.MAPIUninitialize();
             }
         	public unsafe ExMAPI()
 	{
-		Module1.MAPIInitialize(0);
+		NativeMethods.MAPIInitialize(0);
 	}
 
         protected virtual void Dispose ([MarshalAs(UnmanagedType.U1)] bool t)
@@ -42,7 +42,7 @@ namespace GalneTo
             // leaves the library initialised.
             if (t)
             {
-                Module1.MAPIUninitialize();
+                NativeMethods.MAPIUninitialize();
             }
         }
         public void Dispose()

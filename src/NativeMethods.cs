@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace GalneTo
 {
-    internal static class Module1
+    internal static class NativeMethods
     {
         [DllImport("mapi32")]
         public static extern int MAPIInitialize(nint lpMapiInit);
