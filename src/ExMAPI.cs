@@ -36,11 +36,11 @@ namespace GalneTo
 		NativeMethods.MAPIInitialize(0);
 	}
 
-        protected virtual void Dispose ([MarshalAs(UnmanagedType.U1)] bool t)
+        protected virtual void Dispose ([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // Only disposal with true balances the constructor's MAPIInitialize; a false call
             // leaves the library initialised.
-            if (t)
+            if (disposing)
             {
                 NativeMethods.MAPIUninitialize();
             }
