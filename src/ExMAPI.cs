@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace GalneTo
 {
@@ -36,7 +35,7 @@ namespace GalneTo
 		NativeMethods.MAPIInitialize(0);
 	}
 
-        protected virtual void Dispose ([MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected virtual void Dispose (bool disposing)
         {
             // Only disposal with true balances the constructor's MAPIInitialize; a false call
             // leaves the library initialised.
