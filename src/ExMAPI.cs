@@ -30,7 +30,7 @@ namespace GalneTo
             {
                 NativeMethods.MAPIUninitialize();
             }
-        	public unsafe ExMAPI()
+        	public ExMAPI()
 	{
 		NativeMethods.MAPIInitialize(0);
 	}
